@@ -1,0 +1,52 @@
+#pragma warning disable 0169 // The field 'xxx' is never used
+#pragma warning disable 0414 // The private field 'xxx' is assigned but its value is never used
+#pragma warning disable 0649 // Field 'xxx' is never assigned to, and will always have its default value
+#pragma warning disable 8305 // Type is for evaluation purposes only and is subject to change or removal in future updates.
+#pragma warning disable CA1416 // This call site is reachable on all platforms. 'IFeedManager' is unsupported on: 'ios', 'maccatalyst', 'tvos'
+
+#nullable enable
+namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
+{
+    using global::System;
+    using global::System.Collections;
+    using global::System.Collections.Generic;
+    using global::System.Reflection;
+    using global::System.Diagnostics;
+    using global::System.Runtime.CompilerServices;
+    using global::System.Runtime.InteropServices;
+
+    using global::Windows.Foundation;
+    using global::Windows.Foundation.Collections;
+    using global::WinRT;
+
+    public static unsafe class IFeedManagerMethods
+    {
+        public static IntPtr AbiToProjectionVftablePtr { get => global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager.AbiToProjectionVftablePtr; }
+    }
+
+    [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
+    [global::System.Runtime.InteropServices.Guid("87DF6A84-15AA-45CB-8911-5CAFAB57F723")]
+    internal unsafe interface IFeedManager : global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager
+    {
+        static readonly IntPtr AbiToProjectionVftablePtr;
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_SetCustomQueryParameters_1(IntPtr thisPtr, IntPtr options)
+        {
+            try
+            {
+                ComWrappersSupport.FindObject<global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager>(thisPtr).SetCustomQueryParameters(global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions.FromAbi(options));
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
+
+        global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo[] global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager.GetEnabledFeedProviders() => global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManagerMethods.GetEnabledFeedProviders(((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager).TypeHandle));
+
+        void global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager.SetCustomQueryParameters(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions options) => global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManagerMethods.SetCustomQueryParameters(((IWinRTObject)this).GetObjectReferenceForType(typeof(global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager).TypeHandle), options);
+    }
+}

@@ -1,0 +1,124 @@
+#pragma warning disable 0169 // warning CS0169: The field '...' is never used
+#pragma warning disable 0414 // warning CS0414: The field '...' is assigned but its value is never used
+#pragma warning disable 8305 // Interface is for evaluation purposes only and is subject to change or removal in future updates.
+namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct CustomQueryParametersUpdateOptions
+    {
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions obj) => (obj is not null) ? WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, ICustomQueryParametersUpdateOptionsMethods.IID, true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions obj) => WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, ICustomQueryParametersUpdateOptionsMethods.IID, true);
+        public static nint GetAbi(WinRT.IObjectReference value) => (value is not null) ? WinRT.MarshalInterfaceHelper<global::System.Object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions.FromAbi(thisPtr);
+        public static nint FromManaged(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
+        public static WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.GetAbiArray(box);
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions[] FromAbiArray(global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions[] array, global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<global::System.Object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(global::System.Object box) => WinRT.MarshalInspectable<global::System.Object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class CustomQueryParametersUpdateOptionsRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(WinRT.IInspectable inspectable) => new global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions(inspectable.ObjRef);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct FeedAnalyticsInfoReportedArgs
+    {
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs obj) => (obj is not null) ? WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IFeedAnalyticsInfoReportedArgsMethods.IID, true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs obj) => WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFeedAnalyticsInfoReportedArgsMethods.IID, true);
+        public static nint GetAbi(WinRT.IObjectReference value) => (value is not null) ? WinRT.MarshalInterfaceHelper<global::System.Object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs.FromAbi(thisPtr);
+        public static nint FromManaged(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
+        public static WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.GetAbiArray(box);
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs[] FromAbiArray(global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs[] array, global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<global::System.Object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(global::System.Object box) => WinRT.MarshalInspectable<global::System.Object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class FeedAnalyticsInfoReportedArgsRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(WinRT.IInspectable inspectable) => new global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs(inspectable.ObjRef);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct FeedDisabledArgs
+    {
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs obj) => (obj is not null) ? WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IFeedDisabledArgsMethods.IID, true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs obj) => WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFeedDisabledArgsMethods.IID, true);
+        public static nint GetAbi(WinRT.IObjectReference value) => (value is not null) ? WinRT.MarshalInterfaceHelper<global::System.Object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs.FromAbi(thisPtr);
+        public static nint FromManaged(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
+        public static WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs>.GetAbiArray(box);
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs[] FromAbiArray(global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs[] array, global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<global::System.Object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(global::System.Object box) => WinRT.MarshalInspectable<global::System.Object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class FeedDisabledArgsRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(WinRT.IInspectable inspectable) => new global::Microsoft.Windows.Widgets.Feeds.Providers.FeedDisabledArgs(inspectable.ObjRef);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct FeedEnabledArgs
+    {
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs obj) => (obj is not null) ? WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IFeedEnabledArgsMethods.IID, true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs obj) => WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFeedEnabledArgsMethods.IID, true);
+        public static nint GetAbi(WinRT.IObjectReference value) => (value is not null) ? WinRT.MarshalInterfaceHelper<global::System.Object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs.FromAbi(thisPtr);
+        public static nint FromManaged(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
+        public static WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs>.GetAbiArray(box);
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs[] FromAbiArray(global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs[] array, global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<global::System.Object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(global::System.Object box) => WinRT.MarshalInspectable<global::System.Object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class FeedEnabledArgsRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(WinRT.IInspectable inspectable) => new global::Microsoft.Windows.Widgets.Feeds.Providers.FeedEnabledArgs(inspectable.ObjRef);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct FeedErrorInfoReportedArgs
+    {
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs obj) => (obj is not null) ? WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, IFeedErrorInfoReportedArgsMethods.IID, true) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs obj) => WinRT.MarshalInspectable<global::System.Object>.CreateMarshaler2(obj, IFeedErrorInfoReportedArgsMethods.IID, true);
+        public static nint GetAbi(WinRT.IObjectReference value) => (value is not null) ? WinRT.MarshalInterfaceHelper<global::System.Object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs.FromAbi(thisPtr);
+        public static nint FromManaged(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs obj) => (obj is not null) ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
+        public static WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs>.GetAbiArray(box);
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs[] FromAbiArray(global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs>.FromAbiArray(box, FromAbi);
+        public static void CopyAbiArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs[] array, global::System.Object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs>.CopyAbiArray(array, box, FromAbi);
+        public static (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<global::System.Object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(global::System.IntPtr abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(global::System.Object box) => WinRT.MarshalInspectable<global::System.Object>.DisposeAbiArray(box);
+    }
+}
