@@ -2,6 +2,7 @@ using System;
 using System.Runtime.InteropServices;
 using WinRT;
 using Windows.Foundation.Metadata;
+using GuidAttribute = System.Runtime.InteropServices.GuidAttribute;
 
 namespace Microsoft.Windows.Widgets.Providers {
     [WindowsRuntimeType("Microsoft.Windows.Widgets")]
@@ -14,6 +15,14 @@ namespace Microsoft.Windows.Widgets.Providers {
         public string Id { get; }
         public bool IsActive { get; }
         public global::Microsoft.Windows.Widgets.WidgetSize Size { get; }
+    }
+    [WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("2C226D54-2252-576B-A197-370B28D25C2F")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetContextChangedArgs))]
+    [ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 65536u)]
+    interface IWidgetContextChangedArgs
+    {
+        public WidgetContext WidgetContext { get; }
     }
     [WindowsRuntimeType("Microsoft.Windows.Widgets")]
     [Guid("41DEA311-DD9B-5B8B-B493-3A30552116B8")]
@@ -58,6 +67,9 @@ namespace Microsoft.Windows.Widgets.Providers {
     {
         void DeleteWidget(string widgetId);
         string[] GetWidgetIds();
+        WidgetInfo GetWidgetInfo(string widgetId);
+        WidgetInfo[] GetWidgetInfos();
+        void UpdateWidget(WidgetUpdateRequestOptions widgetUpdateRequestOptions);
     }
     [WindowsRuntimeType("Microsoft.Windows.Widgets")]
     [Guid("55C65A27-8845-406C-9EE1-1E79F0556BEF")]
@@ -81,8 +93,52 @@ namespace Microsoft.Windows.Widgets.Providers {
     [ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 65536u)]
     public interface IWidgetProvider
     {
+        void Activate(WidgetContext widgetContext);
+        void CreateWidget(WidgetContext widgetContext);
         void DeleteWidget(string widgetId, string customState);
         void Deactivate(string widgetId);
+        void OnActionInvoked(WidgetActionInvokedArgs actionInvokedArgs);
+        void OnWidgetContextChanged(WidgetContextChangedArgs contextChangedArgs);
+    }
+    [WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("38C3A963-DD93-479D-9276-04BF84EE1816")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetProvider2))]
+    [ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 131072u)]
+    public interface IWidgetProvider2
+    {
+        void OnCustomizationRequested(WidgetCustomizationRequestedArgs customizationRequestedArgs);
+    }
+    [WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("661985A5-D187-482D-9EEF-6FDA05D21845")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetProviderAnalytics))]
+    [ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 131072u)]
+    public interface IWidgetProviderAnalytics
+    {
+        void OnAnalyticsInfoReported(WidgetAnalyticsInfoReportedArgs args);
+    }
+    [WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("90C1B5F0-0D3A-4AC6-ABB7-C97B367B8FCC")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetProviderErrors))]
+    [ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 131072u)]
+    public interface IWidgetProviderErrors
+    {
+        void OnErrorInfoReported(WidgetErrorInfoReportedArgs args);
+    }
+    [WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("EA4DC186-9E24-4B35-A5EF-A9F5DF72D6AC")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetProviderMessage))]
+    [ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 393216u)]
+    public interface IWidgetProviderMessage
+    {
+        void OnMessageReceived(WidgetMessageReceivedArgs args);
+    }
+    [WindowsRuntimeType("Microsoft.Windows.Widgets")]
+    [Guid("DCF328C0-012C-40F5-BB28-3A1C714D027D")]
+    [WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceProvider))]
+    [ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 393216u)]
+    public interface IWidgetResourceProvider
+    {
+        void OnResourceRequested(WidgetResourceRequestedArgs args);
     }
     [WindowsRuntimeType("Microsoft.Windows.Widgets")]
     [Guid("113D249F-82D9-57CB-8CEA-9A5291F2FE22")]
@@ -148,6 +204,9 @@ namespace Microsoft.Windows.Widgets.Providers {
     [ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 65536u)]
     public sealed partial class WidgetActionInvokedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetActionInvokedArgs => _inner;
         public static global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs FromAbi(IntPtr thisPtr)
@@ -206,6 +265,9 @@ namespace Microsoft.Windows.Widgets.Providers {
     [ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 131072u)]
     public sealed partial class WidgetAnalyticsInfoReportedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetAnalyticsInfoReportedArgs => _inner;
         public static global::Microsoft.Windows.Widgets.Providers.WidgetAnalyticsInfoReportedArgs FromAbi(IntPtr thisPtr)
@@ -260,6 +322,9 @@ namespace Microsoft.Windows.Widgets.Providers {
     [ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 65536u)]
     public sealed partial class WidgetContext : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private IntPtr ThisPtr => _inner is not null ? _inner.ThisPtr : ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetContext => _inner;
         public static global::Microsoft.Windows.Widgets.Providers.WidgetContext FromAbi(IntPtr thisPtr)

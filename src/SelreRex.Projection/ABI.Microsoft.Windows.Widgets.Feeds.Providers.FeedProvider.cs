@@ -1,10 +1,21 @@
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
+    using WinRT = global::WinRT;
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
     [global::System.Runtime.InteropServices.Guid("7293A12B-0329-458D-AC25-5332BE478FDE")]
     interface IFeedProvider : global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedProvider
     {
         public static readonly nint AbiToProjectionVftablePtr;
+        static unsafe IFeedProvider()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IFeedProvider), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 5);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_OnFeedProviderEnabled_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_OnFeedProviderDisabled_1;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_OnFeedEnabled_2;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_OnFeedDisabled_3;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_OnCustomQueryParametersRequested_4;
+        }
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
         private static int Do_Abi_OnFeedProviderEnabled_0(global::System.IntPtr thisPtr, global::System.IntPtr args)
         {

@@ -7,5 +7,6 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
     public interface IFeedManager2
     {
         void SendMessageToContent(string feedProviderDefinitionId, string feedDefinitionId, string message);
+        void TryShowAnnouncement(string feedProviderDefinitionId, string feedDefinitionId, global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement announcement);
     }
 }

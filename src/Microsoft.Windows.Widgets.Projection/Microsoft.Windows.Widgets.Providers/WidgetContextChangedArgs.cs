@@ -12,7 +12,7 @@ namespace Microsoft.Windows.Widgets.Providers
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgs))]
     [global::ABI.Microsoft.Windows.Widgets.Providers.WidgetContextChangedArgsRcwFactory()]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Windows.Widgets.Providers.IWidgetContextChangedArgs))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.Providers.WidgetContract), 65536u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 65536u)]
     public sealed class WidgetContextChangedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::WinRT.IObjectReference _inner;

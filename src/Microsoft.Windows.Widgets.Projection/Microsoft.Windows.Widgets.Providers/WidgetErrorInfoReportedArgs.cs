@@ -12,7 +12,7 @@ namespace Microsoft.Windows.Widgets.Providers
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs))]
     [global::ABI.Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgsRcwFactory()]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Windows.Widgets.Providers.IWidgetErrorInfoReportedArgs))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.Providers.WidgetContract), 131072u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 131072u)]
     public sealed class WidgetErrorInfoReportedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
         private global::WinRT.IObjectReference _inner;

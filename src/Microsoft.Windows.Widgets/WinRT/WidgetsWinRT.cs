@@ -5,6 +5,7 @@
 
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WidgetResourceResponse
     {
@@ -70,6 +71,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
 
 namespace ABI.Microsoft.Windows.Widgets.Notifications
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct FeedAnnouncement
     {
@@ -136,6 +138,7 @@ namespace ABI.Microsoft.Windows.Widgets.Notifications
 
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CustomQueryParametersRequestedArgs
     {

@@ -10,6 +10,8 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         global::WinRT.IWinRTObject,
         global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedResourceResponseFactory;
         private global::System.IntPtr ThisPtr { get => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject) this).NativeObject.ThisPtr; }
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedResourceResponse
         {
@@ -27,7 +29,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
             string reasonPhrase,
             int statusCode)
         {
-            System.IntPtr ____innerPtr_M0 = FeedResourceResponse._IFeedResourceResponseFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedResourceResponseFactory, content, reasonPhrase, statusCode);
+            System.IntPtr ____innerPtr_M0 = global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedResourceResponseFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedResourceResponseFactory, content, reasonPhrase, statusCode);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(____innerPtr_M0, global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedResourceResponseMethods.IID, false);

@@ -1,5 +1,6 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WidgetAnalyticsInfoReportedArgs
     {
@@ -30,6 +31,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
 }
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WidgetContext
     {
@@ -60,6 +62,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
 }
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WidgetContextChangedArgs
     {
@@ -90,6 +93,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
 }
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WidgetCustomizationRequestedArgs
     {
@@ -120,6 +124,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
 }
 namespace ABI.Microsoft.Windows.Widgets.Providers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct WidgetErrorInfoReportedArgs
     {

@@ -3,6 +3,7 @@
 #pragma warning disable 8305 // Interface is for evaluation purposes only and is subject to change or removal in future updates.
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
+    using WinRT = global::WinRT;
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct CustomQueryParametersUpdateOptions
     {

@@ -1,7 +1,85 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers {
+using WinRT = global::WinRT;
 public static partial class IWidgetManagerMethods
 {
     public static global::System.IntPtr AbiToProjectionVftablePtr => IWidgetManager.AbiToProjectionVftablePtr;
+    public static global::System.Guid IID { get; } = new global::System.Guid("71cb10c0-671e-48e3-b995-207940397123");
+    public static unsafe void UpdateWidget(global::WinRT.IObjectReference _obj, global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions widgetUpdateRequestOptions)
+    {
+        var ThisPtr = _obj.ThisPtr;
+        global::WinRT.ObjectReferenceValue __widgetUpdateRequestOptions = default;
+        try
+        {
+            __widgetUpdateRequestOptions = global::ABI.Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions.CreateMarshaler2(widgetUpdateRequestOptions);
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__widgetUpdateRequestOptions)));
+            global::System.GC.KeepAlive(_obj);
+        }
+        finally
+        {
+            global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__widgetUpdateRequestOptions);
+        }
+    }
+    public static unsafe string[] GetWidgetIds(global::WinRT.IObjectReference _obj)
+    {
+        var ThisPtr = _obj.ThisPtr;
+        int __retval_length = default;
+        nint __retval_data = default;
+        try
+        {
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, nint*, int>**)ThisPtr)[7](ThisPtr, &__retval_length, &__retval_data));
+            global::System.GC.KeepAlive(_obj);
+            return global::WinRT.MarshalString.FromAbiArray((__retval_length, __retval_data));
+        }
+        finally
+        {
+            global::WinRT.MarshalString.DisposeAbiArray((__retval_length, __retval_data));
+        }
+    }
+    public static unsafe global::Microsoft.Windows.Widgets.Providers.WidgetInfo GetWidgetInfo(global::WinRT.IObjectReference _obj, string widgetId)
+    {
+        var ThisPtr = _obj.ThisPtr;
+        nint __retval = default;
+        try
+        {
+            global::WinRT.MarshalString.Pinnable __widgetId = new(widgetId);
+            fixed (void* ___widgetId = __widgetId)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint*, int>**)ThisPtr)[8](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __widgetId), &__retval));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Microsoft.Windows.Widgets.Providers.WidgetInfo.FromAbi(__retval);
+            }
+        }
+        finally
+        {
+            global::ABI.Microsoft.Windows.Widgets.Providers.WidgetInfo.DisposeAbi(__retval);
+        }
+    }
+    public static unsafe global::Microsoft.Windows.Widgets.Providers.WidgetInfo[] GetWidgetInfos(global::WinRT.IObjectReference _obj)
+    {
+        var ThisPtr = _obj.ThisPtr;
+        int __retval_length = default;
+        nint __retval_data = default;
+        try
+        {
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, nint*, int>**)ThisPtr)[9](ThisPtr, &__retval_length, &__retval_data));
+            global::System.GC.KeepAlive(_obj);
+            return global::ABI.Microsoft.Windows.Widgets.Providers.WidgetInfo.FromAbiArray((__retval_length, __retval_data));
+        }
+        finally
+        {
+            global::ABI.Microsoft.Windows.Widgets.Providers.WidgetInfo.DisposeAbiArray((__retval_length, __retval_data));
+        }
+    }
+    public static unsafe void DeleteWidget(global::WinRT.IObjectReference _obj, string widgetId)
+    {
+        var ThisPtr = _obj.ThisPtr;
+        global::WinRT.MarshalString.Pinnable __widgetId = new(widgetId);
+        fixed (void* ___widgetId = __widgetId)
+        {
+            global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[10](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __widgetId)));
+            global::System.GC.KeepAlive(_obj);
+        }
+    }
 }
 
 [global::System.Runtime.InteropServices.Guid("71cb10c0-671e-48e3-b995-207940397123")]

@@ -1,7 +1,23 @@
 namespace ABI.Microsoft.Windows.Widgets.Providers {
+using WinRT = global::WinRT;
 public static partial class IWidgetManager2Methods
 {
     public static global::System.IntPtr AbiToProjectionVftablePtr => IWidgetManager2.AbiToProjectionVftablePtr;
+    public static global::System.Guid IID { get; } = new global::System.Guid("55c65a27-8845-406c-9ee1-1e79f0556bef");
+    public static unsafe void SendMessageToContent(global::WinRT.IObjectReference _obj, string widgetId, string message)
+    {
+        var ThisPtr = _obj.ThisPtr;
+        global::WinRT.MarshalString.Pinnable __widgetId = new(widgetId);
+        global::WinRT.MarshalString.Pinnable __message = new(message);
+        fixed (void* ___widgetId = __widgetId)
+        {
+            fixed (void* ___message = __message)
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __widgetId), global::WinRT.MarshalString.GetAbi(ref __message)));
+                global::System.GC.KeepAlive(_obj);
+            }
+        }
+    }
 }
 
 [global::System.Runtime.InteropServices.Guid("55c65a27-8845-406c-9ee1-1e79f0556bef")]

@@ -7,6 +7,7 @@
 #nullable enable
 namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
 {
+    using WinRT = global::WinRT;
     using global::System;
     using global::System.Collections;
     using global::System.Collections.Generic;
@@ -17,6 +18,7 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
     using global::Windows.Foundation;
     using global::Windows.Foundation.Collections;
     using global::WinRT;
+    using global::WinRT.Interop;
 
     [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
     public struct FeedResourceRequest

@@ -22,6 +22,22 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
     public static unsafe class IFeedAnnouncementInvokedTargetMethods
     {
         public static IntPtr AbiToProjectionVftablePtr { get => global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedAnnouncementInvokedTarget.AbiToProjectionVftablePtr; }
+        public static global::System.Guid IID { get; } = new global::System.Guid("5d44ae2a-072c-4df9-9fe5-34d5d2e9ff63");
+        public static unsafe void OnAnnouncementInvoked(global::WinRT.IObjectReference _obj, global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs args)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __args = default;
+            try
+            {
+                __args = global::ABI.Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs.CreateMarshaler2(args);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__args)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__args);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]
@@ -29,6 +45,12 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
     internal unsafe interface IFeedAnnouncementInvokedTarget : global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedAnnouncementInvokedTarget
     {
         static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe IFeedAnnouncementInvokedTarget()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IFeedAnnouncementInvokedTarget), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_OnAnnouncementInvoked_0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_OnAnnouncementInvoked_0(IntPtr thisPtr, IntPtr args)

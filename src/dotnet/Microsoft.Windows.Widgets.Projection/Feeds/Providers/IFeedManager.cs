@@ -22,6 +22,38 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
     public static unsafe class IFeedManagerMethods
     {
         public static IntPtr AbiToProjectionVftablePtr { get => global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager.AbiToProjectionVftablePtr; }
+        public static global::System.Guid IID { get; } = new global::System.Guid("87df6a84-15aa-45cb-8911-5cafab57f723");
+        public static unsafe global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo[] GetEnabledFeedProviders(global::WinRT.IObjectReference _obj)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            int __retval_length = default;
+            nint __retval_data = default;
+            try
+            {
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, int*, nint*, int>**)ThisPtr)[6](ThisPtr, &__retval_length, &__retval_data));
+                global::System.GC.KeepAlive(_obj);
+                return global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo.FromAbiArray((__retval_length, __retval_data));
+            }
+            finally
+            {
+                global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo.DisposeAbiArray((__retval_length, __retval_data));
+            }
+        }
+        public static unsafe void SetCustomQueryParameters(global::WinRT.IObjectReference _obj, global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions options)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __options = default;
+            try
+            {
+                __options = global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions.CreateMarshaler2(options);
+                global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__options)));
+                global::System.GC.KeepAlive(_obj);
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__options);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]

@@ -22,6 +22,48 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
     public static unsafe class IFeedManager2Methods
     {
         public static IntPtr AbiToProjectionVftablePtr { get => global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager2.AbiToProjectionVftablePtr; }
+        public static global::System.Guid IID { get; } = new global::System.Guid("5838300a-a069-455d-9943-ba078ada00d8");
+        public static unsafe void SendMessageToContent(global::WinRT.IObjectReference _obj, string feedProviderDefinitionId, string feedDefinitionId, string message)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.MarshalString.Pinnable __feedProviderDefinitionId = new(feedProviderDefinitionId);
+            global::WinRT.MarshalString.Pinnable __feedDefinitionId = new(feedDefinitionId);
+            global::WinRT.MarshalString.Pinnable __message = new(message);
+            fixed (void* ___feedProviderDefinitionId = __feedProviderDefinitionId)
+            {
+                fixed (void* ___feedDefinitionId = __feedDefinitionId)
+                {
+                    fixed (void* ___message = __message)
+                    {
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>**)ThisPtr)[6](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __feedProviderDefinitionId), global::WinRT.MarshalString.GetAbi(ref __feedDefinitionId), global::WinRT.MarshalString.GetAbi(ref __message)));
+                        global::System.GC.KeepAlive(_obj);
+                    }
+                }
+            }
+        }
+        public static unsafe void TryShowAnnouncement(global::WinRT.IObjectReference _obj, string feedProviderDefinitionId, string feedDefinitionId, global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement announcement)
+        {
+            var ThisPtr = _obj.ThisPtr;
+            global::WinRT.ObjectReferenceValue __announcement = default;
+            try
+            {
+                global::WinRT.MarshalString.Pinnable __feedProviderDefinitionId = new(feedProviderDefinitionId);
+                global::WinRT.MarshalString.Pinnable __feedDefinitionId = new(feedDefinitionId);
+                __announcement = global::ABI.Microsoft.Windows.Widgets.Notifications.FeedAnnouncement.CreateMarshaler2(announcement);
+                fixed (void* ___feedProviderDefinitionId = __feedProviderDefinitionId)
+                {
+                    fixed (void* ___feedDefinitionId = __feedDefinitionId)
+                    {
+                        global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalString.GetAbi(ref __feedProviderDefinitionId), global::WinRT.MarshalString.GetAbi(ref __feedDefinitionId), global::WinRT.MarshalInspectable<object>.GetAbi(__announcement)));
+                        global::System.GC.KeepAlive(_obj);
+                    }
+                }
+            }
+            finally
+            {
+                global::WinRT.MarshalInspectable<object>.DisposeMarshaler(__announcement);
+            }
+        }
     }
 
     [global::System.Runtime.InteropServices.DynamicInterfaceCastableImplementation]

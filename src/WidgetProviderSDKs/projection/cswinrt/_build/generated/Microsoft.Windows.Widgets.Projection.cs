@@ -4,9 +4,13 @@ namespace Microsoft.Windows.Widgets.Providers
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.WidgetResourceResponse))]
     [global::ABI.Microsoft.Windows.Widgets.Providers.WidgetResourceResponseRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Windows.Widgets.Providers.IWidgetResourceResponse))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.Providers.WidgetContract), 0x60000u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 0x60000u)]
     public sealed partial class WidgetResourceResponse : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner;
+        private static global::WinRT.IObjectReference ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetResourceResponseFactory;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => (_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_Microsoft_Windows_Widgets_Providers_IWidgetResourceResponse => _inner;
         private static global::WinRT.IObjectReference _objRef_Microsoft_Windows_Widgets_Providers_IWidgetResourceResponseFactory
@@ -23,7 +27,7 @@ namespace Microsoft.Windows.Widgets.Providers
         }
         public WidgetResourceResponse(global::Windows.Storage.Streams.IRandomAccessStreamReference content, global::System.String reasonPhrase, int statusCode)
         {
-            var ptr = _IWidgetResourceResponseFactoryMethods.CreateInstance(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetResourceResponseFactory, content, reasonPhrase, statusCode);
+            var ptr = global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseFactoryMethods.CreateInstance(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetResourceResponseFactory, content, reasonPhrase, statusCode);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseMethods.IID, false);
@@ -110,9 +114,15 @@ namespace Microsoft.Windows.Widgets.Providers
     [global::WinRT.WindowsRuntimeHelperType(typeof(global::ABI.Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions))]
     [global::ABI.Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptionsRcwFactory]
     [global::WinRT.ProjectedRuntimeClass(typeof(global::Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptions))]
-    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.Providers.WidgetContract), 0x10000u)]
+    [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 0x10000u)]
     public sealed partial class WidgetUpdateRequestOptions : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
     {
+        private global::WinRT.IObjectReference _inner;
+        private global::WinRT.IObjectReference ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2;
+        private static global::WinRT.IObjectReference ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsFactory;
+        private static global::WinRT.IObjectReference ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsStatics;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+        private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => (_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
         private global::WinRT.IObjectReference _objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions => _inner;
         private global::WinRT.IObjectReference Make__objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2()
@@ -136,7 +146,7 @@ namespace Microsoft.Windows.Widgets.Providers
         }
         public WidgetUpdateRequestOptions(global::System.String widgetId)
         {
-            var ptr = _IWidgetUpdateRequestOptionsFactoryMethods.CreateInstance(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsFactory, widgetId);
+            var ptr = global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsFactoryMethods.CreateInstance(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsFactory, widgetId);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.IID, false);

@@ -12,6 +12,10 @@ namespace Microsoft.Windows.Widgets.Notifications{
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 327680u)] // 0x50000u
 public sealed partial class FeedAnnouncement : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner;
+    private static global::WinRT.IObjectReference ___objRef_global__Microsoft_Windows_Widgets_Notifications_IFeedAnnouncementFactory;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
     private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
     private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Notifications_IFeedAnnouncement => _inner;
     private static global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Notifications_IFeedAnnouncementFactory
@@ -25,7 +29,7 @@ public sealed partial class FeedAnnouncement : global::System.Runtime.InteropSer
     }
     public unsafe FeedAnnouncement(string id, string primaryText, string secondaryText, global::System.Uri lightModeIcon, global::System.Uri darkModeIcon)
     {
-        var This = _IFeedAnnouncementFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Notifications_IFeedAnnouncementFactory, id, primaryText, secondaryText, lightModeIcon, darkModeIcon);
+        var This = global::ABI.Microsoft.Windows.Widgets.Notifications.IFeedAnnouncementFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Notifications_IFeedAnnouncementFactory, id, primaryText, secondaryText, lightModeIcon, darkModeIcon);
         try
         {
             _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(This, global::ABI.Microsoft.Windows.Widgets.Notifications.IFeedAnnouncementMethods.IID, false);
@@ -140,6 +144,9 @@ namespace Microsoft.Windows.Widgets.Notifications{
 [global::Windows.Foundation.Metadata.ContractVersion(typeof(global::Microsoft.Windows.Widgets.WidgetContract), 327680u)] // 0x50000u
 public sealed partial class FeedAnnouncementInvokedArgs : global::System.Runtime.InteropServices.ICustomQueryInterface, global::WinRT.IWinRTObject, global::System.Runtime.InteropServices.IDynamicInterfaceCastable
 {
+    private global::WinRT.IObjectReference _inner;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
+    private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
     private nint ThisPtr => _inner?.ThisPtr ?? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr;
     private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Notifications_IFeedAnnouncementInvokedArgs => _inner;
     public static global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs FromAbi(nint thisPtr)
