@@ -102,6 +102,7 @@ namespace WinRT.GenericTypeInstantiations
         private static unsafe bool Init()
         {
             ABI.System.Collections.Generic.IEnumerableMethods<global::System.Collections.Generic.KeyValuePair<string, string>, nint>.InitRcwHelper(&First);
+            _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterator_1_Windows_Foundation_Collections_IKeyValuePair_2_String__String_.EnsureInitialized();
             return true;
         }
         private static unsafe global::System.Collections.Generic.IEnumerator<global::System.Collections.Generic.KeyValuePair<string, string>> First(global::WinRT.IObjectReference obj)
@@ -187,6 +188,7 @@ namespace WinRT.GenericTypeInstantiations
         private static unsafe bool Init()
         {
             ABI.System.Collections.Generic.IEnumeratorMethods<global::System.Collections.Generic.KeyValuePair<string, string>, nint>.InitRcwHelper(&get_Current, &GetMany);
+            _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IKeyValuePair_2_String__String.EnsureInitialized();
             return true;
         }
         private static unsafe global::System.Collections.Generic.KeyValuePair<string, string> get_Current(global::WinRT.IObjectReference obj)

@@ -75,6 +75,7 @@ public static class IWidgetResourceRequestMethods
     public static unsafe global::System.Collections.Generic.IDictionary<string, string> get_Headers(global::WinRT.IObjectReference _obj)
     {
         var ThisPtr = _obj.ThisPtr;
+        _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IMap_2_String__String.EnsureInitialized();
         nint __retval = default;
         try
         {

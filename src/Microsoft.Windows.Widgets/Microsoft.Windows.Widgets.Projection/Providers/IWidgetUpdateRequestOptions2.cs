@@ -23,7 +23,7 @@ public static class IWidgetUpdateRequestOptions2Methods
         global::WinRT.ObjectReferenceValue __value = default;
         try
         {
-            __value = global::ABI.System.Nullable<bool>.CreateMarshaler2(value);
+            __value = value is null ? default : global::ABI.System.Nullable<bool>.CreateMarshaler2(value);
             global::WinRT.ExceptionHelpers.ThrowExceptionForHR((*(delegate* unmanaged[Stdcall]<nint, nint, int>**)ThisPtr)[7](ThisPtr, global::WinRT.MarshalInspectable<object>.GetAbi(__value)));
             global::System.GC.KeepAlive(_obj);
         }

@@ -20,6 +20,7 @@ public static class IFeedResourceResponseMethods
     public static unsafe global::System.Collections.Generic.IEnumerable<global::System.Collections.Generic.KeyValuePair<string, string>> get_Headers(global::WinRT.IObjectReference _obj)
     {
         var ThisPtr = _obj.ThisPtr;
+        _ = global::WinRT.GenericTypeInstantiations.Windows_Foundation_Collections_IIterable_1_Windows_Foundation_Collections_IKeyValuePair_2_String__String_.EnsureInitialized();
         nint __retval = default;
         try
         {

@@ -1,0 +1,73 @@
+// Stand-in for the Windows Widgets host: the interface ids of Microsoft.Windows.Widgets and of the Windows types the host uses.
+using System;
+
+namespace WidgetsHost;
+
+internal static class Iid
+{
+    public static readonly Guid IInspectable = new("af86e2e0-b12d-4c6a-9c5a-d7aa65101e90");
+    public static readonly Guid IAgileObject = new("94ea2b94-e9cc-49e0-c0ff-ee64ca8f5b90");
+    public static readonly Guid IActivationFactory = new("00000035-0000-0000-c000-000000000046");
+    public static readonly Guid IDeferral = new("d6269732-3b7f-46a7-b40b-4fdca2a2c693");
+    public static readonly Guid IClosable = new("30d5a829-7fa4-4026-83bb-d75bae4ea99e");
+    public static readonly Guid IMap = new("f6d1f700-49c2-52ae-8154-826f9908773c");
+    public static readonly Guid IIterable = new("e9bdaaf0-cbf6-5c72-be90-29cbf3a1319b");
+    public static readonly Guid IIterator = new("05eb86f1-7140-5517-b88d-cbaebe57e6b1");
+    public static readonly Guid IKeyValuePair = new("60310303-49c5-52e6-abc6-a9b36eccc716");
+    public static readonly Guid IReferenceBoolean = new("3c00fd60-2950-5939-a21a-2d12c5a01b8a");
+    public static readonly Guid IUriRuntimeClassFactory = new("44a9796f-723e-4fdf-a218-033e75b0c084");
+    public static readonly Guid IUriRuntimeClass = new("9e365e57-48b2-4160-956f-c7385120bbfc");
+    public static readonly Guid IWidgetActionInvokedArgs = new("c593cc57-04b9-52ca-88ad-46fea21ea340");
+    public static readonly Guid IWidgetAnalyticsInfoReportedArgs = new("1d9e5fb5-2bce-5350-87b1-d63199526639");
+    public static readonly Guid IWidgetContext = new("903c518b-40bc-5bc6-88f7-af9d81c0cdc1");
+    public static readonly Guid IWidgetContextChangedArgs = new("2c226d54-2252-576b-a197-370b28d25c2f");
+    public static readonly Guid IWidgetCustomizationRequestedArgs = new("41dea311-dd9b-5b8b-b493-3a30552116b8");
+    public static readonly Guid IWidgetErrorInfoReportedArgs = new("30efa627-b21f-55d5-b91a-b23b4aa13645");
+    public static readonly Guid IWidgetInfo = new("cea11f42-a020-5db5-89e2-b7dece4ae5cb");
+    public static readonly Guid IWidgetInfo2 = new("081b0a6f-d784-5408-bb29-252fef2926d4");
+    public static readonly Guid IWidgetManager = new("71cb10c0-671e-48e3-b995-207940397123");
+    public static readonly Guid IWidgetManager2 = new("55c65a27-8845-406c-9ee1-1e79f0556bef");
+    public static readonly Guid IWidgetManagerStatics = new("7f233b06-28e5-5e2b-8c04-a4fa747c28c7");
+    public static readonly Guid IWidgetMessageReceivedArgs = new("2261cb2b-c741-5f96-9adb-fb3a7667bcb6");
+    public static readonly Guid IWidgetProvider = new("5c5774cc-72a0-452d-b9ed-075c0dd25eed");
+    public static readonly Guid IWidgetProvider2 = new("38c3a963-dd93-479d-9276-04bf84ee1816");
+    public static readonly Guid IWidgetProviderAnalytics = new("661985a5-d187-482d-9eef-6fda05d21845");
+    public static readonly Guid IWidgetProviderErrors = new("90c1b5f0-0d3a-4ac6-abb7-c97b367b8fcc");
+    public static readonly Guid IWidgetProviderMessage = new("ea4dc186-9e24-4b35-a5ef-a9f5df72d6ac");
+    public static readonly Guid IWidgetResourceProvider = new("dcf328c0-012c-40f5-bb28-3a1c714d027d");
+    public static readonly Guid IWidgetResourceRequest = new("113d249f-82d9-57cb-8cea-9a5291f2fe22");
+    public static readonly Guid IWidgetResourceRequestedArgs = new("2bb30f4d-0166-58e3-aaf6-31b2ae970bcd");
+    public static readonly Guid IWidgetResourceResponse = new("03a2d32c-2e9e-54a3-b084-1479d5060f80");
+    public static readonly Guid IWidgetResourceResponseFactory = new("08881ef1-a78a-5804-b070-9153a8657f85");
+    public static readonly Guid IWidgetUpdateRequestOptions = new("b09ca8f7-7424-5687-baaf-7dd6fa639672");
+    public static readonly Guid IWidgetUpdateRequestOptions2 = new("77c4efc4-38f3-57a5-aba1-f83f257b899e");
+    public static readonly Guid IWidgetUpdateRequestOptionsFactory = new("e0e00af8-1d10-57a8-9419-3f568e854daa");
+    public static readonly Guid IWidgetUpdateRequestOptionsStatics = new("4645b5e3-d332-5d11-82f0-3607e5df6018");
+    public static readonly Guid ICustomQueryParametersRequestedArgs = new("dc2b0cd8-7936-5346-9371-b21484c7d859");
+    public static readonly Guid ICustomQueryParametersUpdateOptions = new("753f1177-4909-568a-b070-98a3139205ec");
+    public static readonly Guid ICustomQueryParametersUpdateOptionsFactory = new("34e318cd-3884-53c0-911c-225f32228fae");
+    public static readonly Guid IFeedAnalyticsInfoReportedArgs = new("3c0e3d65-ed47-5b8a-b650-39a7edf18942");
+    public static readonly Guid IFeedAnnouncementInvokedTarget = new("5d44ae2a-072c-4df9-9fe5-34d5d2e9ff63");
+    public static readonly Guid IFeedDisabledArgs = new("95300612-aca7-53c0-9cf6-d803689132c1");
+    public static readonly Guid IFeedEnabledArgs = new("eff4b2d7-7347-5969-a77d-cac433f0fdae");
+    public static readonly Guid IFeedErrorInfoReportedArgs = new("62de018c-161e-52d0-9dbe-aec106fb6600");
+    public static readonly Guid IFeedManager = new("87df6a84-15aa-45cb-8911-5cafab57f723");
+    public static readonly Guid IFeedManager2 = new("5838300a-a069-455d-9943-ba078ada00d8");
+    public static readonly Guid IFeedManagerStatics = new("4baf5174-77d6-5e2a-94ea-4f14ccdb1f2c");
+    public static readonly Guid IFeedMessageReceivedArgs = new("4ed6ecf9-4c74-5a0b-ae04-bef6dd776f8a");
+    public static readonly Guid IFeedProvider = new("7293a12b-0329-458d-ac25-5332be478fde");
+    public static readonly Guid IFeedProviderAnalytics = new("f6885791-3085-4bd7-9cb1-4f1354c3a687");
+    public static readonly Guid IFeedProviderDisabledArgs = new("19b65aec-e01d-5e8c-ab5f-324212e7cd30");
+    public static readonly Guid IFeedProviderEnabledArgs = new("821fc9af-0de6-5a9b-9ae6-e179117b40e4");
+    public static readonly Guid IFeedProviderErrors = new("6611e00a-d86c-49a3-9381-b7da67ee62dc");
+    public static readonly Guid IFeedProviderInfo = new("73c37049-3c03-5896-8532-f9dfdaeb723f");
+    public static readonly Guid IFeedProviderMessage = new("60c2442a-4c9d-4880-ba26-caca9e567dd4");
+    public static readonly Guid IFeedResourceProvider = new("e1b6266d-88a0-416c-9440-e341cb047cd3");
+    public static readonly Guid IFeedResourceRequest = new("e62e479c-e21f-5863-b4c9-df1be2227981");
+    public static readonly Guid IFeedResourceRequestedArgs = new("360eb709-0bc9-52c1-9c70-3c7d413173d8");
+    public static readonly Guid IFeedResourceResponse = new("f831824e-7aef-53fc-b7ee-32ade675a3ad");
+    public static readonly Guid IFeedResourceResponseFactory = new("db01690d-2547-5d7a-b625-d1629f443c5c");
+    public static readonly Guid IFeedAnnouncement = new("b88e8c2c-d251-5344-acc2-8cf9ba07ec15");
+    public static readonly Guid IFeedAnnouncementFactory = new("22074243-46d8-5af2-8715-1c76d1cb774c");
+    public static readonly Guid IFeedAnnouncementInvokedArgs = new("70a48d98-323d-5f19-a1e1-b63fe36edbf2");
+}
