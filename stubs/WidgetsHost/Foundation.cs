@@ -1,7 +1,6 @@
 // Stand-in for the Windows.Foundation objects the Widgets host hands out: Deferral, StringMap and its iterator, IReference<Boolean>, Uri.
 using System;
 using System.Collections.Generic;
-using System.IO;
 using System.Linq;
 using System.Threading;
 
@@ -34,8 +33,6 @@ internal sealed unsafe class StringMap(IDictionary<string, string> initial = nul
                 (0, 7) => Out(x, items.Count),
                 (0, 8) => Out(x + 1, items.ContainsKey(Str(x[0]))),
                 (0, 10) => Insert(Str(x[0]), Str(x[1]), x + 2),
-                (0, 11) => items.Remove(Str(x[0])) ? 0 : E_BOUNDS,
-                (0, 12) => Clear(),
                 _ => E_NOTIMPL,
             };
     }
@@ -46,8 +43,6 @@ internal sealed unsafe class StringMap(IDictionary<string, string> initial = nul
         items[key] = value;
         return Out(replaced, had);
     }
-
-    int Clear() { items.Clear(); return 0; }
 
     static Bag KeyValuePair(string key, string value) =>
         new("Windows.Foundation.Collections.IKeyValuePair`2<String, String>", Iid.IKeyValuePair, key, value);
@@ -66,10 +61,6 @@ internal sealed unsafe class Iterator(Bag[] items)
                 case 6: return index < items.Length ? Out(x, items[index]) : E_BOUNDS;
                 case 7: return Out(x, index < items.Length);
                 case 8: if (index < items.Length) index++; return Out(x, index < items.Length);
-                case 9:
-                    uint n = 0;
-                    for (; n < (uint)x[0] && index < items.Length; n++, index++) { nint item = x[1] + (nint)n * sizeof(nint); Out(&item, items[index]); }
-                    return Out(x + 2, (int)n);
                 default: return E_NOTIMPL;
             }
     }
@@ -82,21 +73,5 @@ internal static class Reference
 
 internal sealed unsafe class HostUri(string raw) : HostObject("Windows.Foundation.Uri", Iid.IUriRuntimeClass)
 {
-    readonly Uri uri = new(raw, UriKind.Absolute);
-
-    public override int Call(int i, int slot, nint* x) => slot switch
-    {
-        6 => Out(x, uri.AbsoluteUri),
-        9 => Out(x, Path.GetExtension(uri.AbsolutePath)),
-        10 => Out(x, uri.Fragment),
-        11 => Out(x, uri.Host),
-        12 => Out(x, uri.UserInfo.Contains(':') ? uri.UserInfo[(uri.UserInfo.IndexOf(':') + 1)..] : ""),
-        13 => Out(x, uri.AbsolutePath),
-        14 => Out(x, uri.Query),
-        16 => Out(x, raw),
-        17 => Out(x, uri.Scheme),
-        18 => Out(x, uri.UserInfo.Split(':')[0]),
-        19 => Out(x, uri.Port),
-        _ => E_NOTIMPL,
-    };
+    public override int Call(int i, int slot, nint* x) => slot == 16 ? Out(x, raw) : E_NOTIMPL;
 }

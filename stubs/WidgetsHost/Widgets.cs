@@ -73,17 +73,14 @@ internal sealed unsafe class UpdateOptions(string widgetId)
 internal sealed unsafe class ResourceRequest(string className, Guid iid, string uri, string method, IDictionary<string, string> headers)
     : HostObject(className, iid)
 {
-    nint content, headerMap = Com.Ptr(new StringMap(headers), Iid.IMap);
+    readonly nint headerMap = Com.Ptr(new StringMap(headers), Iid.IMap);
 
     public override int Call(int i, int slot, nint* x) => slot switch
     {
         6 => Out(x, uri),
         7 => Out(x, method),
-        8 => Set(ref method, Str(x[0])),
-        9 => Out(x, content),
-        10 => Keep(ref content, x[0]),
+        9 => Out(x, null),
         11 => Out(x, headerMap),
-        12 => Keep(ref headerMap, x[0]),
         _ => E_NOTIMPL,
     };
 }
