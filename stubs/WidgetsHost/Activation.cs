@@ -17,6 +17,7 @@ internal sealed unsafe class ClassObject(string className, params Guid[] iids) :
         new(Feeds.F + "FeedResourceResponse", Iid.IFeedResourceResponseFactory),
         new(Feeds.N + "FeedAnnouncement", Iid.IFeedAnnouncementFactory),
         new("Windows.Foundation.Uri", Iid.IUriRuntimeClassFactory),
+        new("Windows.Foundation.Collections.StringMap"),
     }.ToDictionary(c => c.ClassName);
 
     public static nint Get(string className, Guid iid) => served.TryGetValue(className, out var c) ? Com.Ptr(c, iid) : 0;
@@ -33,6 +34,7 @@ internal sealed unsafe class ClassObject(string className, params Guid[] iids) :
         ("FeedResourceResponse", 0, 6) => Out(x + 3, new FeedResourceResponse(x[0], Str(x[1]), (int)x[2])),
         ("FeedAnnouncement", 0, 6) => Out(x + 5, new FeedAnnouncement(Str(x[0]), Str(x[1]), Str(x[2]), x[3], x[4])),
         ("Uri", 0, 6) => Out(x + 1, new HostUri(Str(x[0]))),
+        ("StringMap", 0, 6) => Out(x, new StringMap()),
         _ => E_NOTIMPL,
     };
 }

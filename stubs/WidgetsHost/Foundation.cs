@@ -33,6 +33,8 @@ internal sealed unsafe class StringMap(IDictionary<string, string> initial = nul
                 (0, 7) => Out(x, items.Count),
                 (0, 8) => Out(x + 1, items.ContainsKey(Str(x[0]))),
                 (0, 10) => Insert(Str(x[0]), Str(x[1]), x + 2),
+                (0, 11) => items.Remove(Str(x[0])) ? 0 : E_BOUNDS,
+                (0, 12) => Clear(),
                 _ => E_NOTIMPL,
             };
     }
@@ -43,6 +45,8 @@ internal sealed unsafe class StringMap(IDictionary<string, string> initial = nul
         items[key] = value;
         return Out(replaced, had);
     }
+
+    int Clear() { items.Clear(); return 0; }
 
     static Bag KeyValuePair(string key, string value) =>
         new("Windows.Foundation.Collections.IKeyValuePair`2<String, String>", Iid.IKeyValuePair, key, value);

@@ -97,7 +97,8 @@ public sealed partial class WidgetBoard
         var request = new ResourceRequest(Feeds.F + "FeedResourceRequest", Iid.IFeedResourceRequest, uri, method, headers);
         var args = new FeedResourceRequestedArgs(providerId, feedId, request);
         if (!Com.Call(p.Pointer, Iid.IFeedResourceProvider, 6, args)) return null;
-        return Com.With(args.WaitForResponse(), Iid.IFeedResourceResponse, r => Result(r, 7, 9, 10));
+        nint response = args.WaitForResponse();
+        return response == 0 ? request.Unfetched() : Com.With(response, Iid.IFeedResourceResponse, r => Result(r, 7, 9, 10));
     }
 
     public bool InvokeAnnouncement(string announcementId, int kind)

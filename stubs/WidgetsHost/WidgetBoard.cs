@@ -21,9 +21,10 @@ public sealed class WidgetState
 
 public sealed class ResourceResult
 {
-    public int StatusCode { get; internal set; }
+    public int? StatusCode { get; internal set; }
     public string ReasonPhrase { get; internal set; }
     public IReadOnlyDictionary<string, string> Headers { get; internal set; }
+    public string Method { get; internal set; }
 }
 
 public sealed partial class WidgetBoard
@@ -107,7 +108,8 @@ public sealed partial class WidgetBoard
         var request = new ResourceRequest(Widgets.P + "WidgetResourceRequest", Iid.IWidgetResourceRequest, uri, method, headers);
         var args = new WidgetResourceRequestedArgs(Widgets.Context(GetWidget(widgetId)), request);
         if (!Com.Call(Provider, Iid.IWidgetResourceProvider, 6, args)) return null;
-        return Com.With(args.WaitForResponse(), Iid.IWidgetResourceResponse, r => Result(r, 7, 8, 9));
+        nint response = args.WaitForResponse();
+        return response == 0 ? request.Unfetched() : Com.With(response, Iid.IWidgetResourceResponse, r => Result(r, 7, 8, 9));
     }
 
     public WidgetState GetWidget(string widgetId)

@@ -73,14 +73,19 @@ internal sealed unsafe class UpdateOptions(string widgetId)
 internal sealed unsafe class ResourceRequest(string className, Guid iid, string uri, string method, IDictionary<string, string> headers)
     : HostObject(className, iid)
 {
-    readonly nint headerMap = Com.Ptr(new StringMap(headers), Iid.IMap);
+    nint content, headerMap = Com.Ptr(new StringMap(headers), Iid.IMap);
+
+    public ResourceResult Unfetched() => new() { Method = method, Headers = Com.ReadPairs(headerMap) };
 
     public override int Call(int i, int slot, nint* x) => slot switch
     {
         6 => Out(x, uri),
         7 => Out(x, method),
-        9 => Out(x, null),
+        8 => Set(ref method, Str(x[0])),
+        9 => Out(x, content),
+        10 => Keep(ref content, x[0]),
         11 => Out(x, headerMap),
+        12 => Keep(ref headerMap, x[0]),
         _ => E_NOTIMPL,
     };
 }
@@ -109,7 +114,7 @@ internal abstract unsafe class ResourceRequestedArgs(string className, Guid iid)
         foreach (var deferral in taken)
             if (!deferral.Completed.Wait(Math.Max(0, (int)(deadline - DateTime.UtcNow).TotalMilliseconds)))
                 throw new TimeoutException("The provider did not complete its deferral within 10 seconds.");
-        return response != 0 ? response : throw new InvalidOperationException("The provider set no response.");
+        return response;
     }
 }
 
