@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Windows.Widgets.Feeds.Providers;
 using Microsoft.Windows.Widgets.Notifications;
+using Windows.Foundation.Collections;
+using Windows.Storage.Streams;
 using WidgetsHost;
 using Xunit;
 
@@ -30,6 +32,19 @@ public class FeedProviderTests
             var request = a.Request;
             Calls.Add($"Resource {a.FeedProviderDefinitionId} {a.FeedDefinitionId} {request.Uri} {request.Method} {request.Headers["Accept"]}");
             a.Response = new FeedResourceResponse(null, "Found", 200) { Headers = new Dictionary<string, string> { ["Content-Type"] = "text/html" } };
+        }
+    }
+
+    class ForwardingProvider : Provider, IFeedResourceProvider
+    {
+        public IRandomAccessStreamReference Content = new StreamReference(), ContentReadBack;
+        public void OnResourceRequested(FeedResourceRequestedArgs a)
+        {
+            var request = a.Request;
+            request.Method = "POST";
+            request.Content = Content;
+            request.Headers = new StringMap { ["Authorization"] = "Bearer 1" };
+            ContentReadBack = request.Content;
         }
     }
 
@@ -94,6 +109,18 @@ public class FeedProviderTests
         var result = board.RequestFeedResource("news", "top", "https://contoso.com/story", "GET", new Dictionary<string, string> { ["Accept"] = "text/html" });
         Assert.Equal("Resource news top https://contoso.com/story GET text/html", provider.Calls[^1]);
         Assert.Equal((200, "Found", "text/html"), (result.StatusCode, result.ReasonPhrase, result.Headers["Content-Type"]));
+    }
+
+    [Fact]
+    public void A_request_left_without_response_comes_back_as_the_provider_changed_it()
+    {
+        var provider = new ForwardingProvider();
+        var board = Board(provider);
+        var result = board.RequestFeedResource("news", "top", "https://contoso.com/api", "GET", new Dictionary<string, string> { ["Accept"] = "text/html" });
+        Assert.Null(result.StatusCode);
+        Assert.Equal("POST", result.Method);
+        Assert.Equal(new Dictionary<string, string> { ["Authorization"] = "Bearer 1" }, result.Headers);
+        Assert.Same(provider.Content, provider.ContentReadBack);
     }
 
     [Fact]

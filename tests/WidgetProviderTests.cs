@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Threading.Tasks;
 using Microsoft.Windows.Widgets;
 using Microsoft.Windows.Widgets.Providers;
+using Windows.Foundation;
+using Windows.Storage.Streams;
 using WidgetsHost;
 using Xunit;
 
@@ -55,6 +57,20 @@ public class WidgetProviderTests
             var response = new WidgetResourceResponse(null, "Found", 200);
             response.Headers["Content-Type"] = "image/png";
             return response;
+        }
+    }
+
+    class ForwardingProvider : Provider, IWidgetResourceProvider
+    {
+        public IRandomAccessStreamReference Content = new StreamReference(), ContentReadBack;
+        public void OnResourceRequested(WidgetResourceRequestedArgs a)
+        {
+            var request = a.Request;
+            request.Method = "POST";
+            request.Content = Content;
+            request.Headers["Authorization"] = "Bearer 1";
+            request.Headers.Remove("Accept");
+            ContentReadBack = request.Content;
         }
     }
 
@@ -135,6 +151,17 @@ public class WidgetProviderTests
     }
 
     [Fact]
+    public void A_request_left_without_response_comes_back_as_the_provider_changed_it()
+    {
+        var (board, provider, id) = Pinned(new ForwardingProvider());
+        var result = board.RequestResource(id, "https://contoso.com/api", "GET", new Dictionary<string, string> { ["Accept"] = "text/plain", ["Cookie"] = "c" });
+        Assert.Null(result.StatusCode);
+        Assert.Equal("POST", result.Method);
+        Assert.Equal(new Dictionary<string, string> { ["Authorization"] = "Bearer 1", ["Cookie"] = "c" }, result.Headers);
+        Assert.Same(provider.Content, provider.ContentReadBack);
+    }
+
+    [Fact]
     public void A_provider_that_throws_fails_the_host_call()
     {
         var (board, provider, id) = Pinned(new Provider { Throw = new InvalidOperationException("broken") });
@@ -151,4 +178,9 @@ public class WidgetProviderTests
         Assert.Null(board.RequestResource(id, "https://contoso.com/", "GET", new Dictionary<string, string>()));
         Assert.Single(provider.Calls);
     }
+}
+
+sealed class StreamReference : IRandomAccessStreamReference
+{
+    public IAsyncOperation<IRandomAccessStreamWithContentType> OpenReadAsync() => throw new NotSupportedException();
 }
