@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using Microsoft.Windows.Widgets.Feeds.Providers;
 using Microsoft.Windows.Widgets.Notifications;
+using IFeedManagerMethods = ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManagerMethods;
+using IFeedManager2Methods = ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager2Methods;
 using Windows.Foundation.Collections;
 using Windows.Storage.Streams;
 using WidgetsHost;
@@ -46,6 +48,15 @@ public class FeedProviderTests
             request.Headers = new StringMap { ["Authorization"] = "Bearer 1" };
             ContentReadBack = request.Content;
         }
+    }
+
+    class AppFeedManager : IFeedManager, IFeedManager2
+    {
+        readonly FeedManager manager = FeedManager.GetDefault();
+        public FeedProviderInfo[] GetEnabledFeedProviders() => manager.GetEnabledFeedProviders();
+        public void SetCustomQueryParameters(CustomQueryParametersUpdateOptions options) => manager.SetCustomQueryParameters(options);
+        public void SendMessageToContent(string feedProviderDefinitionId, string feedDefinitionId, string message) => manager.SendMessageToContent(feedProviderDefinitionId, feedDefinitionId, message);
+        public void TryShowAnnouncement(string feedProviderDefinitionId, string feedDefinitionId, FeedAnnouncement announcement) => manager.TryShowAnnouncement(feedProviderDefinitionId, feedDefinitionId, announcement);
     }
 
     static WidgetBoard Board(Provider provider)
@@ -168,5 +179,23 @@ public class FeedProviderTests
         FeedManager.GetDefault().TryShowAnnouncement("news", "top", new FeedAnnouncement("a3", "Hi", "There", null, null));
         Assert.False(board.InvokeAnnouncement("a3", (int)AnnouncementActionKind.Engaged));
         Assert.Empty(provider.Calls);
+    }
+
+    [Fact]
+    public void A_feed_manager_the_app_implements_is_called_through_its_vtable()
+    {
+        var board = Board(new Provider());
+        board.EnableFeedProvider("news");
+        board.EnableFeed("news", "top");
+        var app = new AppFeedManager();
+        using var manager = WinRT.MarshalInterface<IFeedManager>.CreateMarshaler(app);
+        using var manager2 = WinRT.MarshalInterface<IFeedManager2>.CreateMarshaler(app);
+        IFeedManagerMethods.SetCustomQueryParameters(manager, new CustomQueryParametersUpdateOptions("news", "market=fr-FR"));
+        IFeedManager2Methods.SendMessageToContent(manager2, "news", "top", "refresh");
+        IFeedManager2Methods.TryShowAnnouncement(manager2, "news", "top", new FeedAnnouncement("a4", "Hi", "There", null, null));
+        Assert.Equal("news", Assert.Single(IFeedManagerMethods.GetEnabledFeedProviders(manager)).FeedProviderDefinitionId);
+        Assert.Equal("market=fr-FR", board.CustomQueryParameters["news"]);
+        Assert.Equal(new FeedMessage("news", "top", "refresh"), Assert.Single(board.FeedMessages));
+        Assert.Equal("a4", Assert.Single(board.Announcements).Id);
     }
 }

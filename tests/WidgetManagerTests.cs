@@ -2,6 +2,8 @@ using System;
 using System.Linq;
 using Microsoft.Windows.Widgets;
 using Microsoft.Windows.Widgets.Providers;
+using IWidgetManagerMethods = ABI.Microsoft.Windows.Widgets.Providers.IWidgetManagerMethods;
+using IWidgetManager2Methods = ABI.Microsoft.Windows.Widgets.Providers.IWidgetManager2Methods;
 using WidgetsHost;
 using Xunit;
 
@@ -15,6 +17,17 @@ public class WidgetManagerTests
         public void OnWidgetContextChanged(WidgetContextChangedArgs contextChangedArgs) { }
         public void DeleteWidget(string widgetId, string customState) { }
         public void OnActionInvoked(WidgetActionInvokedArgs actionInvokedArgs) { }
+    }
+
+    class AppManager : IWidgetManager, IWidgetManager2
+    {
+        readonly WidgetManager manager = WidgetManager.GetDefault();
+        public void UpdateWidget(WidgetUpdateRequestOptions widgetUpdateRequestOptions) => manager.UpdateWidget(widgetUpdateRequestOptions);
+        public string[] GetWidgetIds() => manager.GetWidgetIds();
+        public WidgetInfo GetWidgetInfo(string widgetId) => manager.GetWidgetInfo(widgetId);
+        public WidgetInfo[] GetWidgetInfos() => manager.GetWidgetInfos();
+        public void DeleteWidget(string widgetId) => manager.DeleteWidget(widgetId);
+        public void SendMessageToContent(string widgetId, string message) => manager.SendMessageToContent(widgetId, message);
     }
 
     static WidgetBoard Board()
@@ -88,5 +101,23 @@ public class WidgetManagerTests
         Assert.ThrowsAny<Exception>(() => manager.GetWidgetInfo("nope"));
         Assert.ThrowsAny<Exception>(() => manager.DeleteWidget("nope"));
         Assert.ThrowsAny<Exception>(() => manager.SendMessageToContent("nope", "hi"));
+    }
+
+    [Fact]
+    public void A_manager_the_app_implements_is_called_through_its_vtable()
+    {
+        var board = Board();
+        string id = board.PinWidget("weather", (int)WidgetSize.Small);
+        var app = new AppManager();
+        using var manager = WinRT.MarshalInterface<IWidgetManager>.CreateMarshaler(app);
+        using var manager2 = WinRT.MarshalInterface<IWidgetManager2>.CreateMarshaler(app);
+        IWidgetManagerMethods.UpdateWidget(manager, new WidgetUpdateRequestOptions(id) { Data = "d" });
+        IWidgetManager2Methods.SendMessageToContent(manager2, id, "refresh");
+        Assert.Equal(new[] { id }, IWidgetManagerMethods.GetWidgetIds(manager));
+        Assert.Equal("d", IWidgetManagerMethods.GetWidgetInfo(manager, id).Data);
+        Assert.Equal(id, Assert.Single(IWidgetManagerMethods.GetWidgetInfos(manager)).WidgetContext.Id);
+        Assert.Equal(new[] { "refresh" }, board.GetWidget(id).Messages);
+        IWidgetManagerMethods.DeleteWidget(manager, id);
+        Assert.Empty(board.WidgetIds);
     }
 }

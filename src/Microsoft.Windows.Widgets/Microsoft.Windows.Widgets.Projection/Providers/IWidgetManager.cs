@@ -87,6 +87,16 @@ public static partial class IWidgetManagerMethods
 internal interface IWidgetManager : global::Microsoft.Windows.Widgets.Providers.IWidgetManager
 {
     public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+    static unsafe IWidgetManager()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IWidgetManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 5);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_UpdateWidget_0;
+        ((delegate* unmanaged[Stdcall]<nint, int*, nint*, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_GetWidgetIds_1;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint*, int>*)AbiToProjectionVftablePtr)[8] = &Do_Abi_GetWidgetInfo_2;
+        ((delegate* unmanaged[Stdcall]<nint, int*, nint*, int>*)AbiToProjectionVftablePtr)[9] = &Do_Abi_GetWidgetInfos_3;
+        ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[10] = &Do_Abi_DeleteWidget_4;
+    }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     unsafe private static int Do_Abi_UpdateWidget_0(global::System.IntPtr thisPtr, global::System.IntPtr widgetUpdateRequestOptions)
@@ -94,6 +104,53 @@ internal interface IWidgetManager : global::Microsoft.Windows.Widgets.Providers.
         try
         { 
             global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>(thisPtr).UpdateWidget(global::ABI.Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions.FromAbi(widgetUpdateRequestOptions));
+        }
+        catch (global::System.Exception __exception__)
+        {
+            global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+            return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+        }
+        return 0;
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    unsafe private static int Do_Abi_GetWidgetIds_1(global::System.IntPtr thisPtr, int* __return_valueSize, global::System.IntPtr* __return_value__)
+    {
+        *__return_valueSize = default;
+        *__return_value__ = default;
+        try
+        { 
+            (*__return_valueSize, *__return_value__) = global::WinRT.MarshalString.FromManagedArray(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>(thisPtr).GetWidgetIds());
+        }
+        catch (global::System.Exception __exception__)
+        {
+            global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+            return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+        }
+        return 0;
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    unsafe private static int Do_Abi_GetWidgetInfo_2(global::System.IntPtr thisPtr, global::System.IntPtr widgetId, global::System.IntPtr* __return_value__)
+    {
+        *__return_value__ = default;
+        try
+        { 
+            *__return_value__ = global::ABI.Microsoft.Windows.Widgets.Providers.WidgetInfo.FromManaged(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>(thisPtr).GetWidgetInfo(global::WinRT.MarshalString.FromAbi(widgetId)));
+        }
+        catch (global::System.Exception __exception__)
+        {
+            global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+            return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+        }
+        return 0;
+    }
+    [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
+    unsafe private static int Do_Abi_GetWidgetInfos_3(global::System.IntPtr thisPtr, int* __return_valueSize, global::System.IntPtr* __return_value__)
+    {
+        *__return_valueSize = default;
+        *__return_value__ = default;
+        try
+        { 
+            (*__return_valueSize, *__return_value__) = global::ABI.Microsoft.Windows.Widgets.Providers.WidgetInfo.FromManagedArray(global::WinRT.ComWrappersSupport.FindObject<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>(thisPtr).GetWidgetInfos());
         }
         catch (global::System.Exception __exception__)
         {

@@ -25,6 +25,12 @@ public static partial class IWidgetManager2Methods
 internal interface IWidgetManager2 : global::Microsoft.Windows.Widgets.Providers.IWidgetManager2
 {
     public static readonly global::System.IntPtr AbiToProjectionVftablePtr;
+    static unsafe IWidgetManager2()
+    {
+        AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IWidgetManager2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 1);
+        *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+        ((delegate* unmanaged[Stdcall]<nint, nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SendMessageToContent_0;
+    }
 
     [global::System.Runtime.InteropServices.UnmanagedCallersOnlyAttribute(CallConvs = new global::System.Type[] { typeof(global::System.Runtime.CompilerServices.CallConvStdcall) })]
     unsafe private static int Do_Abi_SendMessageToContent_0(global::System.IntPtr thisPtr, global::System.IntPtr widgetId, global::System.IntPtr message)

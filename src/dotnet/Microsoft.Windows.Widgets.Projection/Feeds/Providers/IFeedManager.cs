@@ -61,6 +61,30 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
     internal unsafe interface IFeedManager : global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager
     {
         static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe IFeedManager()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IFeedManager), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, int*, nint*, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_GetEnabledFeedProviders_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_SetCustomQueryParameters_1;
+        }
+
+        [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
+        private static int Do_Abi_GetEnabledFeedProviders_0(IntPtr thisPtr, int* __return_valueSize, IntPtr* __return_value__)
+        {
+            *__return_valueSize = default;
+            *__return_value__ = default;
+            try
+            {
+                (*__return_valueSize, *__return_value__) = global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo.FromManagedArray(ComWrappersSupport.FindObject<global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager>(thisPtr).GetEnabledFeedProviders());
+            }
+            catch (global::System.Exception __exception__)
+            {
+                global::WinRT.ExceptionHelpers.SetErrorInfo(__exception__);
+                return global::WinRT.ExceptionHelpers.GetHRForException(__exception__);
+            }
+            return 0;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_SetCustomQueryParameters_1(IntPtr thisPtr, IntPtr options)

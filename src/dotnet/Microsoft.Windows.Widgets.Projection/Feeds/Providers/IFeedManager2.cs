@@ -71,6 +71,13 @@ namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
     internal unsafe interface IFeedManager2 : global::Microsoft.Windows.Widgets.Feeds.Providers.IFeedManager2
     {
         static readonly IntPtr AbiToProjectionVftablePtr;
+        static unsafe IFeedManager2()
+        {
+            AbiToProjectionVftablePtr = global::WinRT.ComWrappersSupport.AllocateVtableMemory(typeof(IFeedManager2), sizeof(global::WinRT.IInspectable.Vftbl) + sizeof(nint) * 2);
+            *(global::WinRT.IInspectable.Vftbl*)AbiToProjectionVftablePtr = global::WinRT.IInspectable.Vftbl.AbiToProjectionVftable;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>*)AbiToProjectionVftablePtr)[6] = &Do_Abi_SendMessageToContent_0;
+            ((delegate* unmanaged[Stdcall]<nint, nint, nint, nint, int>*)AbiToProjectionVftablePtr)[7] = &Do_Abi_TryShowAnnouncement_1;
+        }
 
         [global::System.Runtime.InteropServices.UnmanagedCallersOnly(CallConvs = new Type[] { typeof(CallConvStdcall) })]
         private static int Do_Abi_SendMessageToContent_0(IntPtr thisPtr, IntPtr feedProviderDefinitionId, IntPtr feedDefinitionId, IntPtr message)
