@@ -1,0 +1,30 @@
+namespace ABI.Microsoft.Windows.Widgets.Feeds.Providers
+{
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct FeedProviderInfo
+    {
+        public static global::WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo obj) => obj is not null ? global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo>.CreateMarshaler<global::WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedProviderInfoMethods.IID, unwrapObject: true) : default;
+        public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedProviderInfoMethods.IID, unwrapObject: true);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is not null ? global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : default;
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo.FromAbi(thisPtr);
+        public static nint FromManaged(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo obj) => obj is not null ? global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo.CreateMarshaler2(obj).Detach() : default;
+        public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo>.CreateMarshalerArray2(array, (o) => global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo.CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo>.GetAbiArray(box);
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo[] FromAbiArray(object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo>.FromAbiArray(box, global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo.FromAbi);
+        public static void CopyAbiArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo[] array, object box) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo>.CopyAbiArray(array, box, global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo.FromAbi);
+        public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo>.FromManagedArray(array, (o) => global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo.FromManaged(o));
+        public static void DisposeMarshaler(global::WinRT.IObjectReference value) => global::WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo>.MarshalerArray array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => global::WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => global::WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class FeedProviderInfoRcwFactoryAttribute : global::WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(global::WinRT.IInspectable inspectable)
+        {
+            return new global::Microsoft.Windows.Widgets.Feeds.Providers.FeedProviderInfo(inspectable.ObjRef);
+        }
+    }
+}

@@ -1,0 +1,39 @@
+#pragma warning disable 0108 // new keyword hiding
+#pragma warning disable 0169 // unused fields
+#pragma warning disable 0419 // multiple source files with the same partial type
+#pragma warning disable 0649 // unset members.
+
+namespace ABI.Microsoft.Windows.Widgets.Notifications
+{
+    using WinRT = global::WinRT;
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct FeedAnnouncement
+    {
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Microsoft.Windows.Widgets.Notifications.IFeedAnnouncementMethods.IID, true) : null;
+
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Microsoft.Windows.Widgets.Notifications.IFeedAnnouncementMethods.IID, true);
+
+        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
+        public static global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement.FromAbi(thisPtr);
+
+        public static nint FromManaged(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
+
+        public static unsafe WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, global::System.IntPtr data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.GetAbiArray(box);
+        public static unsafe global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.FromAbiArray(box, FromAbi);
+
+        public static unsafe void CopyAbiArray(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement[] array, object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.CopyAbiArray(array, box, FromAbi);
+
+        public static unsafe (int length, global::System.IntPtr data) FromManagedArray(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.FromManagedArray(array, (o) => FromManaged(o));
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement>.DisposeMarshalerArray(array);
+        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class FeedAnnouncementRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(WinRT.IInspectable inspectable) => new global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncement(inspectable.ObjRef);
+    }
+}

@@ -1,0 +1,31 @@
+namespace ABI.Microsoft.Windows.Widgets.Providers
+{
+    using WinRT = global::WinRT;
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct WidgetContext
+    {
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetContext obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetContextMethods.IID) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetContext obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetContextMethods.IID);
+
+        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static global::Microsoft.Windows.Widgets.Providers.WidgetContext FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetContext.FromAbi(thisPtr);
+        public static nint FromManaged(global::Microsoft.Windows.Widgets.Providers.WidgetContext obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
+
+         public static WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Providers.WidgetContext[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.GetAbiArray(box);
+        public static global::Microsoft.Windows.Widgets.Providers.WidgetContext[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.FromAbiArray(box, global::ABI.Microsoft.Windows.Widgets.Providers.WidgetContext.FromAbi);
+        public static void CopyAbiArray(global::Microsoft.Windows.Widgets.Providers.WidgetContext[] array, object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.CopyAbiArray(array, box, global::ABI.Microsoft.Windows.Widgets.Providers.WidgetContext.FromAbi);
+        public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Providers.WidgetContext[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.DisposeMarshalerArray((object)array);
+        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class WidgetContextRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(WinRT.IInspectable inspectable) => new global::Microsoft.Windows.Widgets.Providers.WidgetContext(inspectable.ObjRef);
+    }
+}

@@ -1,0 +1,31 @@
+namespace ABI.Microsoft.Windows.Widgets.Providers
+{
+    using WinRT = global::WinRT;
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    public struct WidgetErrorInfoReportedArgs
+    {
+        public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetErrorInfoReportedArgsMethods.IID) : null;
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetErrorInfoReportedArgsMethods.IID);
+
+        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
+        public static global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs.FromAbi(thisPtr);
+        public static nint FromManaged(global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;
+
+         public static WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
+        public static (int length, nint data) GetAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.GetAbiArray(box);
+        public static global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs[] FromAbiArray(object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.FromAbiArray(box, global::ABI.Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs.FromAbi);
+        public static void CopyAbiArray(global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs[] array, object box) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.CopyAbiArray(array, box, global::ABI.Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs.FromAbi);
+        public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.FromManagedArray(array, (o) => FromManaged(o));
+
+        public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
+        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs>.DisposeMarshalerArray((object)array);
+        public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
+        public static unsafe void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
+    }
+
+    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
+    internal sealed class WidgetErrorInfoReportedArgsRcwFactoryAttribute : WinRT.WinRTImplementationTypeRcwFactoryAttribute
+    {
+        public override object CreateInstance(WinRT.IInspectable inspectable) => new global::Microsoft.Windows.Widgets.Providers.WidgetErrorInfoReportedArgs(inspectable.ObjRef);
+    }
+}
