@@ -13,7 +13,7 @@ namespace ABI.Microsoft.Windows.Widgets.Notifications
 
         public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Microsoft.Windows.Widgets.Notifications.IFeedAnnouncementInvokedArgsMethods.IID, true);
 
-        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
+        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : 0;
         public static global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs.FromAbi(thisPtr);
 
         public static nint FromManaged(global::Microsoft.Windows.Widgets.Notifications.FeedAnnouncementInvokedArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;

@@ -7,11 +7,11 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
 
         public static global::WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs obj) => global::WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetActionInvokedArgsMethods.IID, true);
 
-        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? (nint)0 : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
+        public static nint GetAbi(global::WinRT.IObjectReference value) => value is null ? 0 : global::WinRT.MarshalInterfaceHelper<object>.GetAbi(value);
 
         public static global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs.FromAbi(thisPtr);
 
-        public static nint FromManaged(global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : (nint)0;
+        public static nint FromManaged(global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs obj) => obj is not null ? CreateMarshaler2(obj).Detach() : 0;
 
         public static global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs>.MarshalerArray CreateMarshalerArray(global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs[] array) => global::WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetActionInvokedArgs>.CreateMarshalerArray2(array, (o) => CreateMarshaler2(o));
 

@@ -5,7 +5,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
     public struct WidgetContext
     {
         public static WinRT.IObjectReference CreateMarshaler(global::Microsoft.Windows.Widgets.Providers.WidgetContext obj) => obj is not null ? WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.CreateMarshaler<WinRT.Interop.IUnknownVftbl>(obj, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetContextMethods.IID) : null;
-        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetContext obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2((object)obj, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetContextMethods.IID);
+        public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetContext obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetContextMethods.IID);
 
         public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : global::System.IntPtr.Zero;
         public static global::Microsoft.Windows.Widgets.Providers.WidgetContext FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetContext.FromAbi(thisPtr);
@@ -18,7 +18,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
         public static (int length, nint data) FromManagedArray(global::Microsoft.Windows.Widgets.Providers.WidgetContext[] array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.FromManagedArray(array, (o) => FromManaged(o));
 
         public static void DisposeMarshaler(WinRT.IObjectReference value) => WinRT.MarshalInspectable<object>.DisposeMarshaler(value);
-        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.DisposeMarshalerArray((object)array);
+        public static void DisposeMarshalerArray(WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.MarshalerArray array) => WinRT.MarshalInterfaceHelper<global::Microsoft.Windows.Widgets.Providers.WidgetContext>.DisposeMarshalerArray(array);
         public static void DisposeAbi(nint abi) => WinRT.MarshalInspectable<object>.DisposeAbi(abi);
         public static unsafe void DisposeAbiArray(object box) => WinRT.MarshalInspectable<object>.DisposeAbiArray(box);
     }

@@ -28,7 +28,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
         /// </summary>
         /// <param name="obj">The object from which to create the <see cref="ObjectReference"/>.</param>
         /// <returns>A marshaler reference value for the specified object.</returns>
-        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetManager obj) => MarshalInterface<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>.CreateMarshaler2((global::Microsoft.Windows.Widgets.Providers.IWidgetManager)obj, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetManagerMethods.IID);
+        public static ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetManager obj) => MarshalInterface<global::Microsoft.Windows.Widgets.Providers.IWidgetManager>.CreateMarshaler2(obj, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetManagerMethods.IID);
 
         /// <summary>
         /// Gets the ABI for the specified <see cref="IObjectReference"/>.

@@ -13,7 +13,7 @@ namespace ABI.Microsoft.Windows.Widgets.Providers
 
         public static WinRT.ObjectReferenceValue CreateMarshaler2(global::Microsoft.Windows.Widgets.Providers.WidgetResourceResponse obj) => WinRT.MarshalInspectable<object>.CreateMarshaler2(obj, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseMethods.IID, true);
 
-        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : (nint)0;
+        public static nint GetAbi(WinRT.IObjectReference value) => value is not null ? WinRT.MarshalInterfaceHelper<object>.GetAbi(value) : 0;
         public static global::Microsoft.Windows.Widgets.Providers.WidgetResourceResponse FromAbi(nint thisPtr) => global::Microsoft.Windows.Widgets.Providers.WidgetResourceResponse.FromAbi(thisPtr);
 
         public static nint FromManaged(global::Microsoft.Windows.Widgets.Providers.WidgetResourceResponse obj) => obj is not null ? CreateMarshaler2(obj).Detach() : global::System.IntPtr.Zero;

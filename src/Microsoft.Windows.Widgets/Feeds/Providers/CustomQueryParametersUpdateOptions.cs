@@ -53,7 +53,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// <summary>Creates a <see cref="CustomQueryParametersUpdateOptions"/> from a <see cref="IntPtr"/> representing the COM object.</summary>
         /// <param name="thisPtr">Pointer to the COM object.</param>
         /// <returns>A <see cref="CustomQueryParametersUpdateOptions"/> instance, or <c>null</c> if the pointer is null.</returns>
-        public static global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : (global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions)global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.FromAbi(thisPtr);
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions>.FromAbi(thisPtr);
 
         /// <summary>Creates a <see cref="CustomQueryParametersUpdateOptions"/> from an <see cref="global::WinRT.IObjectReference"/>. This method is used by the projection implementation.</summary>
         /// <param name="objRef">Object reference to the native object.</param>

@@ -30,7 +30,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// <summary>Creates a <see cref="FeedAnalyticsInfoReportedArgs"/> from a <see cref="IntPtr"/> representing the COM object.</summary>
         /// <param name="thisPtr">Pointer to the COM object.</param>
         /// <returns>A <see cref="FeedAnalyticsInfoReportedArgs"/> instance, or <c>null</c> if the pointer is null.</returns>
-        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : (global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs)global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.FromAbi(thisPtr);
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedAnalyticsInfoReportedArgs>.FromAbi(thisPtr);
 
         /// <summary>Creates a <see cref="FeedAnalyticsInfoReportedArgs"/> from an <see cref="global::WinRT.IObjectReference"/>. This method is used by the projection implementation.</summary>
         /// <param name="objRef">Object reference to the native object.</param>

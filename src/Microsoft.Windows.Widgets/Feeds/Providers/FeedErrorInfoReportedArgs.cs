@@ -30,7 +30,7 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         /// <summary>Creates a <see cref="FeedErrorInfoReportedArgs"/> from a <see cref="IntPtr"/> representing the COM object.</summary>
         /// <param name="thisPtr">Pointer to the COM object.</param>
         /// <returns>A <see cref="FeedErrorInfoReportedArgs"/> instance, or <c>null</c> if the pointer is null.</returns>
-        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : (global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs)global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs>.FromAbi(thisPtr);
+        public static global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs FromAbi(IntPtr thisPtr) => thisPtr == IntPtr.Zero ? null : global::WinRT.MarshalInspectable<global::Microsoft.Windows.Widgets.Feeds.Providers.FeedErrorInfoReportedArgs>.FromAbi(thisPtr);
 
         /// <summary>Creates a <see cref="FeedErrorInfoReportedArgs"/> from an <see cref="global::WinRT.IObjectReference"/>. This method is used by the projection implementation.</summary>
         /// <param name="objRef">Object reference to the native object.</param>
