@@ -3,7 +3,7 @@ namespace WinRT
     internal static class ProjectionInitializer
     {
         [global::System.Runtime.CompilerServices.ModuleInitializerAttribute]
-        public static void InitalizeProjection()
+        public static void InitializeProjection()
         {
             global::WinRT.ComWrappersSupport.RegisterProjectionAssembly(typeof(global::WinRT.ProjectionInitializer).Assembly);
         }
