@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Concurrent;
-using System.Runtime.InteropServices;
 using System.Threading;
-using Windows.Foundation.Metadata;
 
 namespace Microsoft.Windows.Widgets.Notifications{
 [global::WinRT.WindowsRuntimeType("Microsoft.Windows.Widgets")]

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.InteropServices;
 using WinRT;
 using Windows.Foundation.Metadata;
 using GuidAttribute = System.Runtime.InteropServices.GuidAttribute;

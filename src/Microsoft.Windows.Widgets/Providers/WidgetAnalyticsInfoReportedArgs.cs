@@ -1,8 +1,6 @@
 using System;
-using System.Runtime.InteropServices;
 using WinRT;
 using Windows.Foundation.Metadata;
-using GuidAttribute = System.Runtime.InteropServices.GuidAttribute;
 
 namespace Microsoft.Windows.Widgets.Providers {
     [WindowsRuntimeType("Microsoft.Windows.Widgets")]
