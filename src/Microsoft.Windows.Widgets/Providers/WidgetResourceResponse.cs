@@ -12,8 +12,8 @@ namespace Microsoft.Windows.Widgets.Providers
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => (_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private global::WinRT.IObjectReference _objRef_Microsoft_Windows_Widgets_Providers_IWidgetResourceResponse => _inner;
-        private static global::WinRT.IObjectReference _objRef_Microsoft_Windows_Widgets_Providers_IWidgetResourceResponseFactory
+        private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetResourceResponse => _inner;
+        private static global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetResourceResponseFactory
         {
             get
             {
@@ -27,7 +27,7 @@ namespace Microsoft.Windows.Widgets.Providers
         }
         public WidgetResourceResponse(global::Windows.Storage.Streams.IRandomAccessStreamReference content, global::System.String reasonPhrase, int statusCode)
         {
-            var ptr = global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseFactoryMethods.CreateInstance(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetResourceResponseFactory, content, reasonPhrase, statusCode);
+            var ptr = global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetResourceResponseFactory, content, reasonPhrase, statusCode);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseMethods.IID, false);
@@ -85,10 +85,10 @@ namespace Microsoft.Windows.Widgets.Providers
             return _additionalTypeData;
         }
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
-        public global::Windows.Storage.Streams.IRandomAccessStreamReference Content => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseMethods.get_Content(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetResourceResponse);
-        public global::System.Collections.Generic.IDictionary<global::System.String, global::System.String> Headers => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseMethods.get_Headers(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetResourceResponse);
-        public global::System.String ReasonPhrase => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseMethods.get_ReasonPhrase(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetResourceResponse);
-        public int StatusCode => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseMethods.get_StatusCode(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetResourceResponse);
+        public global::Windows.Storage.Streams.IRandomAccessStreamReference Content => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseMethods.get_Content(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetResourceResponse);
+        public global::System.Collections.Generic.IDictionary<global::System.String, global::System.String> Headers => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseMethods.get_Headers(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetResourceResponse);
+        public global::System.String ReasonPhrase => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseMethods.get_ReasonPhrase(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetResourceResponse);
+        public int StatusCode => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseMethods.get_StatusCode(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetResourceResponse);
         private bool IsOverridableInterface(global::System.Guid iid)
         {
             return false;

@@ -14,15 +14,15 @@ namespace Microsoft.Windows.Widgets.Providers
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, global::WinRT.IObjectReference> _queryInterfaceCache;
         private global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> _additionalTypeData;
         private nint ThisPtr => (_inner is null) ? ((global::WinRT.IWinRTObject)this).NativeObject.ThisPtr : _inner.ThisPtr;
-        private global::WinRT.IObjectReference _objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions => _inner;
-        private global::WinRT.IObjectReference Make__objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2()
+        private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions => _inner;
+        private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2()
         {
             global::WinRT.IObjectReference inner = ((global::WinRT.IWinRTObject)this).NativeObject;
             System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2, inner.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptions2Methods.IID), null);
             return ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2;
         }
-        private global::WinRT.IObjectReference _objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2 => ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2 ?? Make__objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2();
-        private static global::WinRT.IObjectReference _objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsFactory
+        private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2 => ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2 ?? Make___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2();
+        private static global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsFactory
         {
             get
             {
@@ -36,7 +36,7 @@ namespace Microsoft.Windows.Widgets.Providers
         }
         public WidgetUpdateRequestOptions(global::System.String widgetId)
         {
-            var ptr = global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsFactoryMethods.CreateInstance(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsFactory, widgetId);
+            var ptr = global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsFactory, widgetId);
             try
             {
                 _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.IID, false);
@@ -52,7 +52,7 @@ namespace Microsoft.Windows.Widgets.Providers
         {
             return global::WinRT.ActivationFactory.Get("Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions").AsInterface<I>();
         }
-        private static global::WinRT.IObjectReference _objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsStatics
+        private static global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsStatics
         {
             get
             {
@@ -64,7 +64,7 @@ namespace Microsoft.Windows.Widgets.Providers
                 return ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsStatics = global::WinRT.ActivationFactory.Get("Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions", global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsStaticsMethods.IID);
             }
         }
-        public static global::System.String UnsetValue => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsStaticsMethods.get_UnsetValue(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsStatics);
+        public static global::System.String UnsetValue => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsStaticsMethods.get_UnsetValue(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsStatics);
         public static global::Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions FromAbi(nint thisPtr)
         {
             if (thisPtr == default)
@@ -113,25 +113,25 @@ namespace Microsoft.Windows.Widgets.Providers
         global::System.Collections.Concurrent.ConcurrentDictionary<global::System.RuntimeTypeHandle, object> global::WinRT.IWinRTObject.AdditionalTypeData => _additionalTypeData ?? MakeAdditionalTypeData();
         public global::System.String CustomState
         {
-            get => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.get_CustomState(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions);
-            set => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.set_CustomState(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions, value);
+            get => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.get_CustomState(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions);
+            set => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.set_CustomState(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions, value);
         }
         public global::System.String Data
         {
-            get => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.get_Data(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions);
-            set => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.set_Data(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions, value);
+            get => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.get_Data(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions);
+            set => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.set_Data(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions, value);
         }
         public global::System.Nullable<bool> IsPlaceholderContent
         {
-            get => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptions2Methods.get_IsPlaceholderContent(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2);
-            set => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptions2Methods.set_IsPlaceholderContent(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2, value);
+            get => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptions2Methods.get_IsPlaceholderContent(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2);
+            set => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptions2Methods.set_IsPlaceholderContent(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2, value);
         }
         public global::System.String Template
         {
-            get => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.get_Template(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions);
-            set => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.set_Template(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions, value);
+            get => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.get_Template(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions);
+            set => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.set_Template(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions, value);
         }
-        public global::System.String WidgetId => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.get_WidgetId(_objRef_Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions);
+        public global::System.String WidgetId => global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsMethods.get_WidgetId(_objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions);
         private bool IsOverridableInterface(global::System.Guid iid)
         {
             return false;
