@@ -27,14 +27,14 @@ public sealed partial class FeedAnnouncement : global::System.Runtime.InteropSer
     }
     public unsafe FeedAnnouncement(string id, string primaryText, string secondaryText, global::System.Uri lightModeIcon, global::System.Uri darkModeIcon)
     {
-        var This = global::ABI.Microsoft.Windows.Widgets.Notifications.IFeedAnnouncementFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Notifications_IFeedAnnouncementFactory, id, primaryText, secondaryText, lightModeIcon, darkModeIcon);
+        var ptr = global::ABI.Microsoft.Windows.Widgets.Notifications.IFeedAnnouncementFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Notifications_IFeedAnnouncementFactory, id, primaryText, secondaryText, lightModeIcon, darkModeIcon);
         try
         {
-            _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(This, global::ABI.Microsoft.Windows.Widgets.Notifications.IFeedAnnouncementMethods.IID, false);
+            _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, global::ABI.Microsoft.Windows.Widgets.Notifications.IFeedAnnouncementMethods.IID, false);
         }
         finally
         {
-            global::WinRT.MarshalInspectable<object>.DisposeAbi(This);
+            global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
         }
         global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
         global::WinRT.ComWrappersHelper.Init(_inner, false);

@@ -43,8 +43,8 @@ namespace Microsoft.Windows.Widgets.Providers
         {
             get
             {
-                var objRef = ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetManagerStatics;
-                return ((objRef is not null) && objRef.IsInCurrentContext) ? objRef : (___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetManagerStatics = global::WinRT.ActivationFactory.Get("Microsoft.Windows.Widgets.Providers.WidgetManager", IWidgetManagerStaticsMethods.IID));
+                var factory = ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetManagerStatics;
+                return ((factory is not null) && factory.IsInCurrentContext) ? factory : (___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetManagerStatics = global::WinRT.ActivationFactory.Get("Microsoft.Windows.Widgets.Providers.WidgetManager", IWidgetManagerStaticsMethods.IID));
             }
         }
 

@@ -17,10 +17,10 @@ namespace Microsoft.Windows.Widgets.Providers
         {
             get
             {
-                var local = ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetResourceResponseFactory;
-                if (local is not null && local.IsInCurrentContext)
+                var factory = ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetResourceResponseFactory;
+                if (factory is not null && factory.IsInCurrentContext)
                 {
-                    return local;
+                    return factory;
                 }
                 return ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetResourceResponseFactory = global::WinRT.ActivationFactory.Get("Microsoft.Windows.Widgets.Providers.WidgetResourceResponse", global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetResourceResponseFactoryMethods.IID);
             }

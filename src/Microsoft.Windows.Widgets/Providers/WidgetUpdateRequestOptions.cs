@@ -26,10 +26,10 @@ namespace Microsoft.Windows.Widgets.Providers
         {
             get
             {
-                var local = ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsFactory;
-                if (local is not null && local.IsInCurrentContext)
+                var factory = ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsFactory;
+                if (factory is not null && factory.IsInCurrentContext)
                 {
-                    return local;
+                    return factory;
                 }
                 return ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsFactory = global::WinRT.ActivationFactory.Get("Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions", global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsFactoryMethods.IID);
             }
@@ -56,10 +56,10 @@ namespace Microsoft.Windows.Widgets.Providers
         {
             get
             {
-                var local = ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsStatics;
-                if (local is not null && local.IsInCurrentContext)
+                var factory = ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsStatics;
+                if (factory is not null && factory.IsInCurrentContext)
                 {
-                    return local;
+                    return factory;
                 }
                 return ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptionsStatics = global::WinRT.ActivationFactory.Get("Microsoft.Windows.Widgets.Providers.WidgetUpdateRequestOptions", global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptionsStaticsMethods.IID);
             }

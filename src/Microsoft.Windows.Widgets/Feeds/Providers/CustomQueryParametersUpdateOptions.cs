@@ -31,20 +31,20 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         {
             get
             {
-                var objRef = ___objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_ICustomQueryParametersUpdateOptionsFactory;
-                return objRef != null && objRef.IsInCurrentContext ? objRef : ___objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_ICustomQueryParametersUpdateOptionsFactory = WinRT.ActivationFactory.Get("Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions", ABI.Microsoft.Windows.Widgets.Feeds.Providers.ICustomQueryParametersUpdateOptionsFactoryMethods.IID);
+                var factory = ___objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_ICustomQueryParametersUpdateOptionsFactory;
+                return factory != null && factory.IsInCurrentContext ? factory : ___objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_ICustomQueryParametersUpdateOptionsFactory = WinRT.ActivationFactory.Get("Microsoft.Windows.Widgets.Feeds.Providers.CustomQueryParametersUpdateOptions", ABI.Microsoft.Windows.Widgets.Feeds.Providers.ICustomQueryParametersUpdateOptionsFactoryMethods.IID);
             }
         }
         public CustomQueryParametersUpdateOptions(string feedProviderDefinitionId, string customQueryParameters)
         {
-            var __m = global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.ICustomQueryParametersUpdateOptionsFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_ICustomQueryParametersUpdateOptionsFactory, feedProviderDefinitionId, customQueryParameters);
+            var ptr = global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.ICustomQueryParametersUpdateOptionsFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_ICustomQueryParametersUpdateOptionsFactory, feedProviderDefinitionId, customQueryParameters);
             try
             {
-                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(__m, ABI.Microsoft.Windows.Widgets.Feeds.Providers.ICustomQueryParametersUpdateOptionsMethods.IID, false);
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, ABI.Microsoft.Windows.Widgets.Feeds.Providers.ICustomQueryParametersUpdateOptionsMethods.IID, false);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(__m);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
             }
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
             global::WinRT.ComWrappersHelper.Init(_inner, false);

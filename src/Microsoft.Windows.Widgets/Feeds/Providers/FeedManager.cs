@@ -35,10 +35,10 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
         {
             get
             {
-                var obj = ___objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedManagerStatics;
-                if (obj is not null && obj.IsInCurrentContext)
+                var factory = ___objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedManagerStatics;
+                if (factory is not null && factory.IsInCurrentContext)
                 {
-                    return obj;
+                    return factory;
                 }
                 return ___objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedManagerStatics = ActivationFactory.Get("Microsoft.Windows.Widgets.Feeds.Providers.FeedManager", ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedManagerStaticsMethods.IID);
             }

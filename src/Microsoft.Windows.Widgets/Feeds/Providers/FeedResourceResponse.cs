@@ -29,14 +29,14 @@ namespace Microsoft.Windows.Widgets.Feeds.Providers
             string reasonPhrase,
             int statusCode)
         {
-            System.IntPtr ____innerPtr_M0 = global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedResourceResponseFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedResourceResponseFactory, content, reasonPhrase, statusCode);
+            System.IntPtr ptr = global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedResourceResponseFactoryMethods.CreateInstance(_objRef_global__Microsoft_Windows_Widgets_Feeds_Providers_IFeedResourceResponseFactory, content, reasonPhrase, statusCode);
             try
             {
-                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(____innerPtr_M0, global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedResourceResponseMethods.IID, false);
+                _inner = global::WinRT.ComWrappersSupport.GetObjectReferenceForInterface(ptr, global::ABI.Microsoft.Windows.Widgets.Feeds.Providers.IFeedResourceResponseMethods.IID, false);
             }
             finally
             {
-                global::WinRT.MarshalInspectable<object>.DisposeAbi(____innerPtr_M0);
+                global::WinRT.MarshalInspectable<object>.DisposeAbi(ptr);
             }
 
             global::WinRT.ComWrappersSupport.RegisterObjectForInterface(this, ThisPtr);
