@@ -17,8 +17,7 @@ namespace Microsoft.Windows.Widgets.Providers
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions => _inner;
         private global::WinRT.IObjectReference Make___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2()
         {
-            global::WinRT.IObjectReference inner = ((global::WinRT.IWinRTObject)this).NativeObject;
-            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2, inner.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptions2Methods.IID), null);
+            System.Threading.Interlocked.CompareExchange(ref ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2, ((global::WinRT.IWinRTObject)this).NativeObject.As<global::WinRT.Interop.IUnknownVftbl>(global::ABI.Microsoft.Windows.Widgets.Providers.IWidgetUpdateRequestOptions2Methods.IID), null);
             return ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2;
         }
         private global::WinRT.IObjectReference _objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2 => ___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2 ?? Make___objRef_global__Microsoft_Windows_Widgets_Providers_IWidgetUpdateRequestOptions2();
